@@ -178,6 +178,7 @@ namespace Futoshiki
             showBoard();
 
             // posizione corrente sullo schema
+            highlighLabel(previousCell, false); // disevidenzia la cella corrente del gioco precedente
             currentCell.X = 0;
             currentCell.Y = 0;
             // evidenzia la cella corrente e sintetizza il valore
@@ -713,8 +714,8 @@ namespace Futoshiki
                 }
                 // Speaks the new cell's value after moving. At an edge the error flash plays and
                 // currentCell does not change.
-                highlighLabel(currentCell, true);
                 highlighLabel(previousCell, false);
+                highlighLabel(currentCell, true);
                 previousCell = currentCell;
                 int val = grid[currentCell.X, currentCell.Y];
                 if (val > 0) loadAndPlayClip(val.ToString()); else loadAndPlayClip("vuota");
