@@ -73,7 +73,7 @@ namespace Futoshiki
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "messageForm";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.messageForm_FormClosing);
             this.ResumeLayout(false);
             this.PerformLayout();

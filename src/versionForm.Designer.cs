@@ -61,7 +61,7 @@ namespace Futoshiki
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "versionForm";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Versione";
             this.ResumeLayout(false);
 

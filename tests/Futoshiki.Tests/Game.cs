@@ -47,6 +47,7 @@ namespace FutoshikiTests
         protected override void Dispose(bool disposing)
         {
             base.Dispose(disposing);
+            Application.DoEvents(); // manda al server X la distruzione della finestra
             File.Delete(IniPath);
         }
 
