@@ -827,6 +827,7 @@ namespace  Futoshiki
             this.boardLbl44.Size = new System.Drawing.Size(35, 35);
             this.boardLbl44.TabIndex = 161;
             this.boardLbl44.Text = "x";
+            this.boardLbl44.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.boardLbl44.MouseClick += new System.Windows.Forms.MouseEventHandler(this.boardLbl_click);
             // 
             // constrHorLbl43

@@ -485,11 +485,14 @@ namespace Futoshiki
         {
             Graphics mygraphics = panel1.CreateGraphics();
             Size s = panel1.Size;
+            memoryImage?.Dispose(); // libera l'immagine della stampa precedente
             memoryImage = new Bitmap(s.Width, s.Height, mygraphics);
             Graphics memoryGraphics = Graphics.FromImage(memoryImage);
             int x = panel1.PointToScreen(new Point(0, 0)).X;
             int y = panel1.PointToScreen(new Point(0, 0)).Y;
             memoryGraphics.CopyFromScreen(panel1.PointToScreen(new Point(0, 0)).X, panel1.PointToScreen(new Point(0, 0)).Y, 0, 0, s);
+            memoryGraphics.Dispose();
+            mygraphics.Dispose();
             printDocument1.Print();
         }
         private Label getLabel(string root, int r, int c)  // restituisce una label ricavandola dal nome, che ha struttura root + row + column con row e column come numeri di offset
@@ -979,17 +982,17 @@ namespace Futoshiki
 
             loadAndPlayClip("Esci dal gioco");
 
-            using (StreamWriter sw = new StreamWriter(ConfigFileName))
+            try // se il file non si può scrivere (cartella protetta) si esce comunque
             {
-                try
+                using (StreamWriter sw = new StreamWriter(ConfigFileName))
                 {
                     sw.WriteLine("LEVEL=" + Level.ToString());
                     sw.WriteLine("SILENT=" + silentCB.Checked.ToString());
                     sw.WriteLine("SKIPINTRO=" + skipIntroCB.Checked.ToString());
                     sw.WriteLine("REALTIMECHECK=" + RealTimecheckCB.Checked.ToString());
                 }
-                catch { }
             }
+            catch { }
 
             Environment.Exit(0);
         }
@@ -1026,7 +1029,7 @@ namespace Futoshiki
             }
             // With no Italian voice, silent mode is forced and the checkbox is disabled. Control+S
             // checks Enabled, so it cannot turn speech back on.
-            if (Installed_Voices == "")
+            if (Installed_Voices == "" && silentCB.Enabled) // se il catch non ha già dato l'avviso
             {
                 playSound("italianSynthNeeded", 6800);
                 silentCB.Checked = true;

@@ -49,8 +49,11 @@ namespace FutoshikiTests
                 Stopwatch sw = Stopwatch.StartNew();
                 while (true)
                 {
-                    lock (Lines) if (condition()) return;
-                    Assert.True(sw.ElapsedMilliseconds < 20000, "attesa scaduta: " + string.Join("|", Lines));
+                    lock (Lines) // anche il messaggio: le righe arrivano da un altro thread
+                    {
+                        if (condition()) return;
+                        Assert.True(sw.ElapsedMilliseconds < 20000, "attesa scaduta: " + string.Join("|", Lines));
+                    }
                     Thread.Sleep(50);
                 }
             }
@@ -115,6 +118,24 @@ namespace FutoshikiTests
                 Assert.Equal(0, game.Process.ExitCode);
                 Assert.Contains("Esci dal gioco", game.Lines);
                 Assert.Equal(new[] { "LEVEL=3", "SILENT=False", "SKIPINTRO=False", "REALTIMECHECK=True" }, File.ReadAllLines(ini));
+            }
+        }
+
+        [Fact]
+        public void Quit_IniNotWritable_StillEnds()
+        {
+            using (Child game = new Child())
+            {
+                // una cartella al posto del file: il file ini non si può aprire in scrittura
+                File.Delete(ini);
+                Directory.CreateDirectory(ini);
+                try
+                {
+                    game.Key("ctrl+q");
+                    Assert.True(game.Process.WaitForExit(20000));
+                    Assert.Equal(0, game.Process.ExitCode);
+                }
+                finally { Directory.Delete(ini); }
             }
         }
 
