@@ -521,11 +521,10 @@ namespace Futoshiki
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            // Pressing Control alone arrives as LButton (1) | ShiftKey (16) = 17, which is the
-            // ControlKey code, plus the Control modifier. A bare Control press therefore stops the
-            // current stoppable speech. It is checked before the input gate so it works while
-            // input is blocked.
-            if (keyData == (Keys.LButton | Keys.Control | Keys.ShiftKey))
+            // Pressing Control alone arrives as the ControlKey code plus the Control modifier. A
+            // bare Control press therefore stops the current stoppable speech. It is checked
+            // before the input gate so it works while input is blocked.
+            if (keyData == (Keys.ControlKey | Keys.Control))
             {
                 if (isStoppable) stopPlaying = true;
                 return true;
