@@ -726,21 +726,21 @@ namespace Futoshiki
             }
             /* gestione tasti per scelte in cella*/
 
-            int val2 = (int)keyData;
+            int digit = (int)keyData;
             // Keypad digits NumPad0..NumPad9 are key codes 96..105, and the top-row digits D0..D9
             // are 48..57. Keypad codes lose 48 here and another 48 below. For example, NumPad3 =
             // 99 becomes 51 and then 3, while D3 = 51 becomes 3 in one step.
-            if ((int)keyData >= 96 && (int)keyData <= 105) // numero tastierino
+            if (keyData >= Keys.NumPad0 && keyData <= Keys.NumPad9) // numero tastierino
             {
-                val2 -= 48;
+                digit -= Keys.NumPad0 - Keys.D0;
             }
-            val2 -= 48; // ascii to integer
+            digit -= (int)Keys.D0; // ascii to integer
 
             // Only values 1..boardSize reach the game. Any other unhandled key is still swallowed
             // by the return true below.
-            if (val2 > 0 && val2 <= boardSize)
+            if (digit > 0 && digit <= boardSize)
             {
-                trattaScelta(val2);
+                trattaScelta(digit);
                 return true;
             }
             return true;
