@@ -1002,7 +1002,7 @@ namespace Futoshiki
         {
             startTimer.Enabled = false;
             startTimer.Stop();
-            string Installed_Voices = "";
+            string italianVoice = "";
             try
             {
                 /* check for italian voice */
@@ -1014,7 +1014,7 @@ namespace Futoshiki
                     Console.WriteLine(info.Culture.Name);
                     if (info.Culture.Name == "it-IT")
                     {
-                        Installed_Voices = info.Name;
+                        italianVoice = info.Name;
 
                     }
                 }
@@ -1028,7 +1028,7 @@ namespace Futoshiki
             }
             // With no Italian voice, silent mode is forced and the checkbox is disabled. Control+S
             // checks Enabled, so it cannot turn speech back on.
-            if (Installed_Voices == "" && silentCB.Enabled) // se il catch non ha già dato l'avviso
+            if (italianVoice == "" && silentCB.Enabled) // se il catch non ha già dato l'avviso
             {
                 playSound("italianSynthNeeded", 6800);
                 silentCB.Checked = true;
@@ -1037,7 +1037,7 @@ namespace Futoshiki
 
             try
             {
-                synth.SelectVoice(Installed_Voices);
+                synth.SelectVoice(italianVoice);
                 synth.SetOutputToDefaultAudioDevice();
             }
             catch { }
