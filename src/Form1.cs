@@ -490,7 +490,7 @@ namespace Futoshiki
             Graphics memoryGraphics = Graphics.FromImage(memoryImage);
             int x = panel1.PointToScreen(new Point(0, 0)).X;
             int y = panel1.PointToScreen(new Point(0, 0)).Y;
-            memoryGraphics.CopyFromScreen(panel1.PointToScreen(new Point(0, 0)).X, panel1.PointToScreen(new Point(0, 0)).Y, 0, 0, s);
+            memoryGraphics.CopyFromScreen(x, y, 0, 0, s);
             memoryGraphics.Dispose();
             mygraphics.Dispose();
             printDocument1.Print();
@@ -782,7 +782,7 @@ namespace Futoshiki
             {
                 string version = this.Text  + " di Mario Bianchi e Paolo Verdi. versione ";
                 Version v;
-                v = v = Assembly.GetEntryAssembly().GetName().Version;
+                v = Assembly.GetEntryAssembly().GetName().Version;
                 version += v.Major.ToString() + "punto";
                 version += v.Minor.ToString() ;
                 loadAndPlayClip(version);
@@ -791,7 +791,7 @@ namespace Futoshiki
         private void visualVersion()
         {
             versionForm f1 = new versionForm();
-            DialogResult dr = f1.ShowDialog();
+            f1.ShowDialog();
         }
 
         private void myHelp()
@@ -840,7 +840,7 @@ namespace Futoshiki
         private void visualHelp()
         {
             messageForm mf = new messageForm(1);
-            DialogResult dr = mf.ShowDialog();
+            mf.ShowDialog();
         }
         /// <summary>
         /// Flashes the current cell red while the error sound plays. Both the sound wait and the
